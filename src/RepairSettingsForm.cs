@@ -166,10 +166,11 @@ namespace PixelHealer
                 if (remainingSpan > TimeSpan.Zero)
                 {
                     // The stopwatch counts whole seconds down from a fraction, so once it is
-                    // running the seconds part is rounded up: 4.3 s left shows as 5, not 4. Before
-                    // any time has elapsed the span is exact, so no rounding is added.
-                    int seconds = (this.OwnerRepairForm.FlashingStopwatch.Elapsed == TimeSpan.Zero) ? (remainingSpan.Seconds) : (remainingSpan.Seconds + 1);
-                    this.autoCloseRemainingLabel.Text = String.Format(System.Globalization.CultureInfo.CurrentCulture, PixelHealer.Properties.Resources.StringRemaining, remainingSpan.Hours, remainingSpan.Minutes, seconds);
+                    // running the span is rounded up to the next second, carrying into the minutes
+                    // and hours: 4.3 s left shows as 5, not 4, and 59.4 s as 00:01:00, not 00:00:60.
+                    // Before any time has elapsed the span is exact, so no rounding is added.
+                    TimeSpan shownSpan = (this.OwnerRepairForm.FlashingStopwatch.Elapsed == TimeSpan.Zero) ? (remainingSpan) : (remainingSpan + TimeSpan.FromSeconds(1));
+                    this.autoCloseRemainingLabel.Text = String.Format(System.Globalization.CultureInfo.CurrentCulture, PixelHealer.Properties.Resources.StringRemaining, shownSpan.Hours, shownSpan.Minutes, shownSpan.Seconds);
                 }
             }
             else

@@ -189,6 +189,11 @@ namespace PixelHealer.Tests
             Assert.Equal("Remaining: 00:00:02", remainingLabel.Text);
 
             this.repairForm.ToggleFlashing();
+            PumpUntil(() => false, 50);
+            // Just under a minute left is rounded up into the minutes, not shown as 60 seconds.
+            this.Find<DateTimePicker>("autoCloseDateTimePicker").Value = new DateTime(2012, 10, 20, 0, 1, 0);
+            Assert.Equal("Remaining: 00:01:00", remainingLabel.Text);
+            this.Find<DateTimePicker>("autoCloseDateTimePicker").Value = new DateTime(2012, 10, 20, 0, 0, 2);
             PumpUntil(() => elapsedLabel.Text == "Elapsed: 00:00:01", 3000);
             Assert.Equal("Remaining: 00:00:01", remainingLabel.Text);
             Assert.False(this.repairForm.IsDisposed);
