@@ -177,6 +177,7 @@ namespace PixelHealer.Tests
             CheckBox autoCloseCheckBox = this.Find<CheckBox>("autoCloseCheckBox");
             Label elapsedLabel = this.Find<Label>("autoCloseElapsedLabel");
             Label remainingLabel = this.Find<Label>("autoCloseRemainingLabel");
+            DateTimePicker autoCloseDateTimePicker = this.Find<DateTimePicker>("autoCloseDateTimePicker");
             autoCloseCheckBox.Checked = true;
             Assert.Equal(TimeSpan.FromHours(1), this.repairForm.AutomaticClosingTimeSpan);
             autoCloseCheckBox.Checked = false;
@@ -184,16 +185,16 @@ namespace PixelHealer.Tests
             Assert.Equal(String.Empty, remainingLabel.Text);
 
             autoCloseCheckBox.Checked = true;
-            this.Find<DateTimePicker>("autoCloseDateTimePicker").Value = new DateTime(2012, 10, 20, 0, 0, 2);
+            autoCloseDateTimePicker.Value = new DateTime(2012, 10, 20, 0, 0, 2);
             Assert.Equal(TimeSpan.FromSeconds(2), this.repairForm.AutomaticClosingTimeSpan);
             Assert.Equal("Remaining: 00:00:02", remainingLabel.Text);
 
             this.repairForm.ToggleFlashing();
             PumpUntil(() => false, 50);
             // Just under a minute left is rounded up into the minutes, not shown as 60 seconds.
-            this.Find<DateTimePicker>("autoCloseDateTimePicker").Value = new DateTime(2012, 10, 20, 0, 1, 0);
+            autoCloseDateTimePicker.Value = new DateTime(2012, 10, 20, 0, 1, 0);
             Assert.Equal("Remaining: 00:01:00", remainingLabel.Text);
-            this.Find<DateTimePicker>("autoCloseDateTimePicker").Value = new DateTime(2012, 10, 20, 0, 0, 2);
+            autoCloseDateTimePicker.Value = new DateTime(2012, 10, 20, 0, 0, 2);
             PumpUntil(() => elapsedLabel.Text == "Elapsed: 00:00:01", 3000);
             Assert.Equal("Remaining: 00:00:01", remainingLabel.Text);
             Assert.False(this.repairForm.IsDisposed);
