@@ -563,7 +563,7 @@ namespace PixelHealer
             this.injuredPixelsLinkLabel.TextAlign = ContentAlignment.MiddleLeft;
             this.toolTip.SetToolTip(this.injuredPixelsLinkLabel, "http://www.pixeltools.example/injuredpixels/");
             this.injuredPixelsLinkLabel.VisitedLinkColor = Color.FromArgb(20, 133, 204);
-            this.injuredPixelsLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.EvenIinjuredPixelsLinkLabelLinkClicked);
+            this.injuredPixelsLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.EventInjuredPixelsLinkLabelLinkClicked);
 
             //
             // injuredPixelsFlowLayoutPanel

@@ -256,7 +256,7 @@ namespace PixelHealer
             this.Close();
         }
 
-        private void EvenIinjuredPixelsLinkLabelLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void EventInjuredPixelsLinkLabelLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The link target is kept in the tooltip text, so the tooltip and the opened address
             // cannot diverge.
