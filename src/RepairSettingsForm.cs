@@ -169,7 +169,7 @@ namespace PixelHealer
                     // running the span is rounded up to the next second, carrying into the minutes
                     // and hours: 4.3 s left shows as 5, not 4, and 59.4 s as 00:01:00, not 00:00:60.
                     // Before any time has elapsed the span is exact, so no rounding is added.
-                    TimeSpan shownSpan = (this.OwnerRepairForm.FlashingStopwatch.Elapsed == TimeSpan.Zero) ? (remainingSpan) : (remainingSpan + TimeSpan.FromSeconds(1));
+                    TimeSpan shownSpan = (this.OwnerRepairForm.FlashingStopwatch.Elapsed == TimeSpan.Zero) ? remainingSpan : remainingSpan + TimeSpan.FromSeconds(1);
                     this.autoCloseRemainingLabel.Text = String.Format(System.Globalization.CultureInfo.CurrentCulture, PixelHealer.Properties.Resources.StringRemaining, shownSpan.Hours, shownSpan.Minutes, shownSpan.Seconds);
                 }
             }
@@ -217,7 +217,7 @@ namespace PixelHealer
                 // The interval is read back from the owner's timer each time the form is shown,
                 // because it may have been changed elsewhere. The track bar range is 1 to 1000, so
                 // an interval outside it would throw here.
-                this.flashingIntervalTrackBar.Value = (int)this.OwnerRepairForm.FlashingTimer.Interval;
+                this.flashingIntervalTrackBar.Value = this.OwnerRepairForm.FlashingTimer.Interval;
                 this.flashingIntervalLabel.Text = String.Format(System.Globalization.CultureInfo.CurrentCulture, PixelHealer.Properties.Resources.StringFlashingInterval, this.OwnerRepairForm.FlashingTimer.Interval);
                 DisplayLocationAndSize();
                 DisplayTimerValues();
