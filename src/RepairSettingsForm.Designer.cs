@@ -23,22 +23,22 @@ namespace PixelHealer
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.tableLayoutPanel1 = new TableLayoutPanel();
-            this.flowLayoutPanel3 = new FlowLayoutPanel();
+            this.settingsTableLayoutPanel = new TableLayoutPanel();
+            this.autoCloseFlowLayoutPanel = new FlowLayoutPanel();
             this.autoCloseCheckBox = new CheckBox();
             this.autoCloseDateTimePicker = new DateTimePicker();
             this.autoCloseElapsedLabel = new Label();
             this.autoCloseRemainingLabel = new Label();
             this.buttonCloseSettings = new Button();
-            this.label4 = new Label();
-            this.flowLayoutPanel4 = new FlowLayoutPanel();
+            this.epilepsyWarningLabel = new Label();
+            this.flashingWindowFlowLayoutPanel = new FlowLayoutPanel();
             this.flashingWindowLabel = new Label();
-            this.label1 = new Label();
-            this.label5 = new Label();
+            this.windowPositionLabel = new Label();
+            this.windowSizeLabel = new Label();
             this.windowPositionTextBox = new TextBox();
             this.windowSizeComboBox = new ComboBox();
             this.alwaysOnTopCheckBox = new CheckBox();
-            this.flowLayoutPanel2 = new FlowLayoutPanel();
+            this.flashingFlowLayoutPanel = new FlowLayoutPanel();
             this.pauseResumeFlashingButton = new Button();
             this.flashingIntervalLabel = new Label();
             this.flashingIntervalTrackBar = new TrackBar();
@@ -51,65 +51,65 @@ namespace PixelHealer
             this.flashingColorGreenCheckBox = new CheckBox();
             this.flashingColorBlueCheckBox = new CheckBox();
             this.flashingColorCustomCheckBox = new CheckBox();
-            this.label3 = new Label();
+            this.instructionsLabel = new Label();
             this.elapsedTimer = new Timer(this.components);
             this.colorDialog = new ColorDialog();
             this.toolTip = new ToolTip(this.components);
             this.injuredPixelsLinkLabel = new LinkLabel();
             this.injuredPixelsFlowLayoutPanel = new FlowLayoutPanel();
-            this.label6 = new Label();
-            this.tableLayoutPanel1.SuspendLayout();
-            this.flowLayoutPanel3.SuspendLayout();
-            this.flowLayoutPanel4.SuspendLayout();
-            this.flowLayoutPanel2.SuspendLayout();
+            this.injuredPixelsLabel = new Label();
+            this.settingsTableLayoutPanel.SuspendLayout();
+            this.autoCloseFlowLayoutPanel.SuspendLayout();
+            this.flashingWindowFlowLayoutPanel.SuspendLayout();
+            this.flashingFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.flashingIntervalTrackBar)).BeginInit();
             this.flashingColorsFlowLayoutPanel.SuspendLayout();
             this.injuredPixelsFlowLayoutPanel.SuspendLayout();
             this.SuspendLayout();
 
             //
-            // tableLayoutPanel1
+            // settingsTableLayoutPanel
             //
-            this.tableLayoutPanel1.ColumnCount = 2;
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-            this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-            this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel3, 0, 2);
-            this.tableLayoutPanel1.Controls.Add(this.buttonCloseSettings, 0, 3);
-            this.tableLayoutPanel1.Controls.Add(this.label4, 1, 0);
-            this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel4, 1, 1);
-            this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel2, 0, 1);
-            this.tableLayoutPanel1.Controls.Add(this.closeAppButton, 1, 3);
-            this.tableLayoutPanel1.Controls.Add(this.flashingColorsFlowLayoutPanel, 1, 2);
-            this.tableLayoutPanel1.Controls.Add(this.label3, 0, 0);
-            this.tableLayoutPanel1.Dock = DockStyle.Fill;
-            this.tableLayoutPanel1.Location = new Point(0, 0);
-            this.tableLayoutPanel1.Margin = new Padding(0);
-            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Padding = new Padding(20, 10, 20, 0);
-            this.tableLayoutPanel1.RowCount = 4;
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 68F));
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
-            this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 62F));
-            this.tableLayoutPanel1.Size = new Size(599, 461);
-            this.tableLayoutPanel1.TabIndex = 0;
+            this.settingsTableLayoutPanel.ColumnCount = 2;
+            this.settingsTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            this.settingsTableLayoutPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            this.settingsTableLayoutPanel.Controls.Add(this.autoCloseFlowLayoutPanel, 0, 2);
+            this.settingsTableLayoutPanel.Controls.Add(this.buttonCloseSettings, 0, 3);
+            this.settingsTableLayoutPanel.Controls.Add(this.epilepsyWarningLabel, 1, 0);
+            this.settingsTableLayoutPanel.Controls.Add(this.flashingWindowFlowLayoutPanel, 1, 1);
+            this.settingsTableLayoutPanel.Controls.Add(this.flashingFlowLayoutPanel, 0, 1);
+            this.settingsTableLayoutPanel.Controls.Add(this.closeAppButton, 1, 3);
+            this.settingsTableLayoutPanel.Controls.Add(this.flashingColorsFlowLayoutPanel, 1, 2);
+            this.settingsTableLayoutPanel.Controls.Add(this.instructionsLabel, 0, 0);
+            this.settingsTableLayoutPanel.Dock = DockStyle.Fill;
+            this.settingsTableLayoutPanel.Location = new Point(0, 0);
+            this.settingsTableLayoutPanel.Margin = new Padding(0);
+            this.settingsTableLayoutPanel.Name = "settingsTableLayoutPanel";
+            this.settingsTableLayoutPanel.Padding = new Padding(20, 10, 20, 0);
+            this.settingsTableLayoutPanel.RowCount = 4;
+            this.settingsTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 68F));
+            this.settingsTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            this.settingsTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            this.settingsTableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 62F));
+            this.settingsTableLayoutPanel.Size = new Size(599, 461);
+            this.settingsTableLayoutPanel.TabIndex = 0;
 
             //
-            // flowLayoutPanel3
+            // autoCloseFlowLayoutPanel
             //
-            this.flowLayoutPanel3.BorderStyle = BorderStyle.FixedSingle;
-            this.flowLayoutPanel3.Controls.Add(this.autoCloseCheckBox);
-            this.flowLayoutPanel3.Controls.Add(this.autoCloseDateTimePicker);
-            this.flowLayoutPanel3.Controls.Add(this.autoCloseElapsedLabel);
-            this.flowLayoutPanel3.Controls.Add(this.autoCloseRemainingLabel);
-            this.flowLayoutPanel3.Dock = DockStyle.Fill;
-            this.flowLayoutPanel3.FlowDirection = FlowDirection.TopDown;
-            this.flowLayoutPanel3.Location = new Point(23, 241);
-            this.flowLayoutPanel3.Name = "flowLayoutPanel3";
-            this.flowLayoutPanel3.Padding = new Padding(20, 15, 0, 15);
-            this.flowLayoutPanel3.Size = new Size(273, 154);
-            this.flowLayoutPanel3.TabIndex = 3;
-            this.flowLayoutPanel3.WrapContents = false;
+            this.autoCloseFlowLayoutPanel.BorderStyle = BorderStyle.FixedSingle;
+            this.autoCloseFlowLayoutPanel.Controls.Add(this.autoCloseCheckBox);
+            this.autoCloseFlowLayoutPanel.Controls.Add(this.autoCloseDateTimePicker);
+            this.autoCloseFlowLayoutPanel.Controls.Add(this.autoCloseElapsedLabel);
+            this.autoCloseFlowLayoutPanel.Controls.Add(this.autoCloseRemainingLabel);
+            this.autoCloseFlowLayoutPanel.Dock = DockStyle.Fill;
+            this.autoCloseFlowLayoutPanel.FlowDirection = FlowDirection.TopDown;
+            this.autoCloseFlowLayoutPanel.Location = new Point(23, 241);
+            this.autoCloseFlowLayoutPanel.Name = "autoCloseFlowLayoutPanel";
+            this.autoCloseFlowLayoutPanel.Padding = new Padding(20, 15, 0, 15);
+            this.autoCloseFlowLayoutPanel.Size = new Size(273, 154);
+            this.autoCloseFlowLayoutPanel.TabIndex = 3;
+            this.autoCloseFlowLayoutPanel.WrapContents = false;
 
             //
             // autoCloseCheckBox
@@ -187,40 +187,40 @@ namespace PixelHealer
             this.buttonCloseSettings.Click += new EventHandler(this.EventButtonCloseSettingsClick);
 
             //
-            // label4
+            // epilepsyWarningLabel
             //
-            this.label4.BackColor = Color.Black;
-            this.label4.Dock = DockStyle.Fill;
-            this.label4.ForeColor = Color.FromArgb(255, 76, 76);
-            this.label4.Location = new Point(302, 10);
-            this.label4.Name = "label4";
-            this.label4.Size = new Size(274, 68);
-            this.label4.TabIndex = 1;
-            this.label4.Text = "EPILEPSY WARNING: Flashing colors can trigger epilepsy attacks. Don't stare at the PixelHealer window!";
-            this.label4.TextAlign = ContentAlignment.MiddleLeft;
+            this.epilepsyWarningLabel.BackColor = Color.Black;
+            this.epilepsyWarningLabel.Dock = DockStyle.Fill;
+            this.epilepsyWarningLabel.ForeColor = Color.FromArgb(255, 76, 76);
+            this.epilepsyWarningLabel.Location = new Point(302, 10);
+            this.epilepsyWarningLabel.Name = "epilepsyWarningLabel";
+            this.epilepsyWarningLabel.Size = new Size(274, 68);
+            this.epilepsyWarningLabel.TabIndex = 1;
+            this.epilepsyWarningLabel.Text = "EPILEPSY WARNING: Flashing colors can trigger epilepsy attacks. Don't stare at the PixelHealer window!";
+            this.epilepsyWarningLabel.TextAlign = ContentAlignment.MiddleLeft;
 
             //
-            // flowLayoutPanel4
+            // flashingWindowFlowLayoutPanel
             //
-            this.flowLayoutPanel4.BorderStyle = BorderStyle.FixedSingle;
-            this.flowLayoutPanel4.Controls.Add(this.flashingWindowLabel);
-            this.flowLayoutPanel4.Controls.Add(this.label1);
-            this.flowLayoutPanel4.Controls.Add(this.label5);
-            this.flowLayoutPanel4.Controls.Add(this.windowPositionTextBox);
-            this.flowLayoutPanel4.Controls.Add(this.windowSizeComboBox);
-            this.flowLayoutPanel4.Controls.Add(this.alwaysOnTopCheckBox);
-            this.flowLayoutPanel4.Dock = DockStyle.Fill;
-            this.flowLayoutPanel4.Location = new Point(302, 81);
-            this.flowLayoutPanel4.Name = "flowLayoutPanel4";
-            this.flowLayoutPanel4.Padding = new Padding(16, 15, 0, 15);
-            this.flowLayoutPanel4.Size = new Size(274, 154);
-            this.flowLayoutPanel4.TabIndex = 4;
+            this.flashingWindowFlowLayoutPanel.BorderStyle = BorderStyle.FixedSingle;
+            this.flashingWindowFlowLayoutPanel.Controls.Add(this.flashingWindowLabel);
+            this.flashingWindowFlowLayoutPanel.Controls.Add(this.windowPositionLabel);
+            this.flashingWindowFlowLayoutPanel.Controls.Add(this.windowSizeLabel);
+            this.flashingWindowFlowLayoutPanel.Controls.Add(this.windowPositionTextBox);
+            this.flashingWindowFlowLayoutPanel.Controls.Add(this.windowSizeComboBox);
+            this.flashingWindowFlowLayoutPanel.Controls.Add(this.alwaysOnTopCheckBox);
+            this.flashingWindowFlowLayoutPanel.Dock = DockStyle.Fill;
+            this.flashingWindowFlowLayoutPanel.Location = new Point(302, 81);
+            this.flashingWindowFlowLayoutPanel.Name = "flashingWindowFlowLayoutPanel";
+            this.flashingWindowFlowLayoutPanel.Padding = new Padding(16, 15, 0, 15);
+            this.flashingWindowFlowLayoutPanel.Size = new Size(274, 154);
+            this.flashingWindowFlowLayoutPanel.TabIndex = 4;
 
             //
             // flashingWindowLabel
             //
             this.flashingWindowLabel.AutoSize = true;
-            this.flowLayoutPanel4.SetFlowBreak(this.flashingWindowLabel, true);
+            this.flashingWindowFlowLayoutPanel.SetFlowBreak(this.flashingWindowLabel, true);
             this.flashingWindowLabel.ForeColor = Color.LightGray;
             this.flashingWindowLabel.Location = new Point(16, 15);
             this.flashingWindowLabel.Margin = new Padding(0, 0, 0, 10);
@@ -230,31 +230,31 @@ namespace PixelHealer
             this.flashingWindowLabel.Text = "Flashing Window:";
 
             //
-            // label1
+            // windowPositionLabel
             //
-            this.label1.AutoSize = true;
-            this.label1.ForeColor = Color.White;
-            this.label1.Location = new Point(16, 42);
-            this.label1.Margin = new Padding(0, 0, 10, 0);
-            this.label1.MinimumSize = new Size(100, 0);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(100, 17);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Position:";
+            this.windowPositionLabel.AutoSize = true;
+            this.windowPositionLabel.ForeColor = Color.White;
+            this.windowPositionLabel.Location = new Point(16, 42);
+            this.windowPositionLabel.Margin = new Padding(0, 0, 10, 0);
+            this.windowPositionLabel.MinimumSize = new Size(100, 0);
+            this.windowPositionLabel.Name = "windowPositionLabel";
+            this.windowPositionLabel.Size = new Size(100, 17);
+            this.windowPositionLabel.TabIndex = 1;
+            this.windowPositionLabel.Text = "Position:";
 
             //
-            // label5
+            // windowSizeLabel
             //
-            this.label5.AutoSize = true;
-            this.flowLayoutPanel4.SetFlowBreak(this.label5, true);
-            this.label5.ForeColor = Color.White;
-            this.label5.Location = new Point(126, 42);
-            this.label5.Margin = new Padding(0);
-            this.label5.MinimumSize = new Size(100, 0);
-            this.label5.Name = "label5";
-            this.label5.Size = new Size(100, 17);
-            this.label5.TabIndex = 3;
-            this.label5.Text = "Size:";
+            this.windowSizeLabel.AutoSize = true;
+            this.flashingWindowFlowLayoutPanel.SetFlowBreak(this.windowSizeLabel, true);
+            this.windowSizeLabel.ForeColor = Color.White;
+            this.windowSizeLabel.Location = new Point(126, 42);
+            this.windowSizeLabel.Margin = new Padding(0);
+            this.windowSizeLabel.MinimumSize = new Size(100, 0);
+            this.windowSizeLabel.Name = "windowSizeLabel";
+            this.windowSizeLabel.Size = new Size(100, 17);
+            this.windowSizeLabel.TabIndex = 3;
+            this.windowSizeLabel.Text = "Size:";
 
             //
             // windowPositionTextBox
@@ -304,20 +304,20 @@ namespace PixelHealer
             this.alwaysOnTopCheckBox.CheckedChanged += new EventHandler(this.EventAlwaysOnTopCheckBoxCheckedChanged);
 
             //
-            // flowLayoutPanel2
+            // flashingFlowLayoutPanel
             //
-            this.flowLayoutPanel2.BorderStyle = BorderStyle.FixedSingle;
-            this.flowLayoutPanel2.Controls.Add(this.pauseResumeFlashingButton);
-            this.flowLayoutPanel2.Controls.Add(this.flashingIntervalLabel);
-            this.flowLayoutPanel2.Controls.Add(this.flashingIntervalTrackBar);
-            this.flowLayoutPanel2.Dock = DockStyle.Fill;
-            this.flowLayoutPanel2.FlowDirection = FlowDirection.TopDown;
-            this.flowLayoutPanel2.Location = new Point(23, 81);
-            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
-            this.flowLayoutPanel2.Padding = new Padding(0, 15, 0, 15);
-            this.flowLayoutPanel2.Size = new Size(273, 154);
-            this.flowLayoutPanel2.TabIndex = 2;
-            this.flowLayoutPanel2.WrapContents = false;
+            this.flashingFlowLayoutPanel.BorderStyle = BorderStyle.FixedSingle;
+            this.flashingFlowLayoutPanel.Controls.Add(this.pauseResumeFlashingButton);
+            this.flashingFlowLayoutPanel.Controls.Add(this.flashingIntervalLabel);
+            this.flashingFlowLayoutPanel.Controls.Add(this.flashingIntervalTrackBar);
+            this.flashingFlowLayoutPanel.Dock = DockStyle.Fill;
+            this.flashingFlowLayoutPanel.FlowDirection = FlowDirection.TopDown;
+            this.flashingFlowLayoutPanel.Location = new Point(23, 81);
+            this.flashingFlowLayoutPanel.Name = "flashingFlowLayoutPanel";
+            this.flashingFlowLayoutPanel.Padding = new Padding(0, 15, 0, 15);
+            this.flashingFlowLayoutPanel.Size = new Size(273, 154);
+            this.flashingFlowLayoutPanel.TabIndex = 2;
+            this.flashingFlowLayoutPanel.WrapContents = false;
 
             //
             // pauseResumeFlashingButton
@@ -527,17 +527,17 @@ namespace PixelHealer
             this.flashingColorCustomCheckBox.MouseDown += new MouseEventHandler(this.EventFlashingColorCustomCheckBoxMouseDown);
 
             //
-            // label3
+            // instructionsLabel
             //
-            this.label3.BackColor = Color.Black;
-            this.label3.Dock = DockStyle.Fill;
-            this.label3.ForeColor = Color.Gainsboro;
-            this.label3.Location = new Point(23, 10);
-            this.label3.Name = "label3";
-            this.label3.Size = new Size(273, 68);
-            this.label3.TabIndex = 0;
-            this.label3.Text = "To try to revive a dead pixel, cover it with the color window, click Start Flashing, and let it run for a while.";
-            this.label3.TextAlign = ContentAlignment.MiddleLeft;
+            this.instructionsLabel.BackColor = Color.Black;
+            this.instructionsLabel.Dock = DockStyle.Fill;
+            this.instructionsLabel.ForeColor = Color.Gainsboro;
+            this.instructionsLabel.Location = new Point(23, 10);
+            this.instructionsLabel.Name = "instructionsLabel";
+            this.instructionsLabel.Size = new Size(273, 68);
+            this.instructionsLabel.TabIndex = 0;
+            this.instructionsLabel.Text = "To try to revive a dead pixel, cover it with the color window, click Start Flashing, and let it run for a while.";
+            this.instructionsLabel.TextAlign = ContentAlignment.MiddleLeft;
 
             //
             // elapsedTimer
@@ -569,7 +569,7 @@ namespace PixelHealer
             // injuredPixelsFlowLayoutPanel
             //
             this.injuredPixelsFlowLayoutPanel.BackColor = Color.FromArgb(20, 20, 20);
-            this.injuredPixelsFlowLayoutPanel.Controls.Add(this.label6);
+            this.injuredPixelsFlowLayoutPanel.Controls.Add(this.injuredPixelsLabel);
             this.injuredPixelsFlowLayoutPanel.Controls.Add(this.injuredPixelsLinkLabel);
             this.injuredPixelsFlowLayoutPanel.Dock = DockStyle.Bottom;
             this.injuredPixelsFlowLayoutPanel.Location = new Point(0, 461);
@@ -580,18 +580,18 @@ namespace PixelHealer
             this.injuredPixelsFlowLayoutPanel.TabIndex = 0;
 
             //
-            // label6
+            // injuredPixelsLabel
             //
-            this.label6.AutoSize = true;
-            this.label6.ForeColor = Color.Gray;
-            this.label6.Location = new Point(20, 0);
-            this.label6.Margin = new Padding(0);
-            this.label6.MinimumSize = new Size(0, 30);
-            this.label6.Name = "label6";
-            this.label6.Size = new Size(317, 30);
-            this.label6.TabIndex = 0;
-            this.label6.Text = "Find out if you have dead pixels with our free app";
-            this.label6.TextAlign = ContentAlignment.MiddleLeft;
+            this.injuredPixelsLabel.AutoSize = true;
+            this.injuredPixelsLabel.ForeColor = Color.Gray;
+            this.injuredPixelsLabel.Location = new Point(20, 0);
+            this.injuredPixelsLabel.Margin = new Padding(0);
+            this.injuredPixelsLabel.MinimumSize = new Size(0, 30);
+            this.injuredPixelsLabel.Name = "injuredPixelsLabel";
+            this.injuredPixelsLabel.Size = new Size(317, 30);
+            this.injuredPixelsLabel.TabIndex = 0;
+            this.injuredPixelsLabel.Text = "Find out if you have dead pixels with our free app";
+            this.injuredPixelsLabel.TextAlign = ContentAlignment.MiddleLeft;
             //
             // RepairSettingsForm
             //
@@ -600,7 +600,7 @@ namespace PixelHealer
             this.BackColor = Color.Black;
             this.ClientSize = new Size(599, 491);
             this.ControlBox = false;
-            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.settingsTableLayoutPanel);
             this.Controls.Add(this.injuredPixelsFlowLayoutPanel);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
@@ -616,14 +616,14 @@ namespace PixelHealer
             this.Load += new EventHandler(this.EventRepairSettingsFormLoad);
             this.VisibleChanged += new EventHandler(this.EventRepairSettingsFormVisibleChanged);
             this.KeyDown += new KeyEventHandler(this.EventRepairSettingsFormKeyDown);
-            this.tableLayoutPanel1.ResumeLayout(false);
-            this.tableLayoutPanel1.PerformLayout();
-            this.flowLayoutPanel3.ResumeLayout(false);
-            this.flowLayoutPanel3.PerformLayout();
-            this.flowLayoutPanel4.ResumeLayout(false);
-            this.flowLayoutPanel4.PerformLayout();
-            this.flowLayoutPanel2.ResumeLayout(false);
-            this.flowLayoutPanel2.PerformLayout();
+            this.settingsTableLayoutPanel.ResumeLayout(false);
+            this.settingsTableLayoutPanel.PerformLayout();
+            this.autoCloseFlowLayoutPanel.ResumeLayout(false);
+            this.autoCloseFlowLayoutPanel.PerformLayout();
+            this.flashingWindowFlowLayoutPanel.ResumeLayout(false);
+            this.flashingWindowFlowLayoutPanel.PerformLayout();
+            this.flashingFlowLayoutPanel.ResumeLayout(false);
+            this.flashingFlowLayoutPanel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.flashingIntervalTrackBar)).EndInit();
             this.flashingColorsFlowLayoutPanel.ResumeLayout(false);
             this.flashingColorsFlowLayoutPanel.PerformLayout();
@@ -634,37 +634,37 @@ namespace PixelHealer
         }
         #endregion
 
-        private TableLayoutPanel tableLayoutPanel1;
+        private TableLayoutPanel settingsTableLayoutPanel;
         private FlowLayoutPanel flashingColorsFlowLayoutPanel;
         private CheckBox flashingColorBlackCheckBox;
         private CheckBox flashingColorWhiteCheckBox;
         private CheckBox flashingColorRedCheckBox;
         private CheckBox flashingColorGreenCheckBox;
         private CheckBox flashingColorBlueCheckBox;
-        private FlowLayoutPanel flowLayoutPanel2;
+        private FlowLayoutPanel flashingFlowLayoutPanel;
         private Label flashingIntervalLabel;
         private TrackBar flashingIntervalTrackBar;
         private Button pauseResumeFlashingButton;
         private Label flashingColorsLabel;
         private Button closeAppButton;
-        private FlowLayoutPanel flowLayoutPanel4;
-        private Label label5;
+        private FlowLayoutPanel flashingWindowFlowLayoutPanel;
+        private Label windowSizeLabel;
         private ComboBox windowSizeComboBox;
         private CheckBox alwaysOnTopCheckBox;
         private Timer elapsedTimer;
-        private Label label1;
+        private Label windowPositionLabel;
         private TextBox windowPositionTextBox;
-        private Label label3;
-        private Label label4;
+        private Label instructionsLabel;
+        private Label epilepsyWarningLabel;
         private CheckBox flashingColorCustomCheckBox;
         private ColorDialog colorDialog;
         private ToolTip toolTip;
         private Button buttonCloseSettings;
         private FlowLayoutPanel injuredPixelsFlowLayoutPanel;
-        private Label label6;
+        private Label injuredPixelsLabel;
         private LinkLabel injuredPixelsLinkLabel;
         private Label flashingWindowLabel;
-        private FlowLayoutPanel flowLayoutPanel3;
+        private FlowLayoutPanel autoCloseFlowLayoutPanel;
         private CheckBox autoCloseCheckBox;
         private DateTimePicker autoCloseDateTimePicker;
         private Label autoCloseElapsedLabel;
